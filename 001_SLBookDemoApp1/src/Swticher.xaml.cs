@@ -25,10 +25,8 @@ namespace SLBookDemoApp1
 
         public void SwitchView(string viewName)
         {
-            string tmp = viewName;
-
             // Any unknown or null name, not just "ChildView1", falls through to a new ChildView1.
-            switch(tmp)
+            switch(viewName)
             {
             case ("ChildView2"):
                 // Each switch builds a fresh view, so state in the previous view is lost.
