@@ -11,11 +11,11 @@ public partial class Swticher : UserControl,ISwitcher
         
        public Swticher()
        {
-		InitializeComponent();
-							// Runs before ParnetSwitcher is set by the other constructor, so the
-							// first view always exists before a parent is known.
-							SwitchView("ChildView1");
-							        }
+           InitializeComponent();
+           // Runs before ParnetSwitcher is set by the other constructor, so the
+           // first view always exists before a parent is known.
+           SwitchView("ChildView1");
+       }
         public Swticher(ISwitcher parnetSwitcher) : this()
        {
            ParnetSwitcher = parnetSwitcher;
